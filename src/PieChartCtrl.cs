@@ -40,6 +40,7 @@ namespace SusiMonitor
             this.Font = new System.Drawing.Font("Verdana", 9F);
             this.Name = "PieChartCtrl";
             this.Size = new System.Drawing.Size(266, 233);
+            this.Paint += new System.Windows.Forms.PaintEventHandler(this.PieChartCtrl_Paint);
             this.ResumeLayout(false);
         }
         #endregion

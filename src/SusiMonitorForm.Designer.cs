@@ -156,6 +156,7 @@ namespace SusiMonitor
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.MaximizeBox = false;
             this.Name = "SusiMonitorForm";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "Monitoring V1.0";
             this.SizeChanged += new System.EventHandler(this.SusiMonitorForm_SizeChanged);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.SusiMonitorForm_Closed);
