@@ -231,6 +231,7 @@ namespace SusiMonitor
 				    // Start watchdog
 				    if(!SusiAPI.SusiWDSetConfig((uint)nDelayTime, (uint)nTimeOutTime))
 				    {
+					    timer_AutoRefresh.Enabled = false;
 					    MessageBox.Show("Watchdog set config failed");
 					    return;
 				    }

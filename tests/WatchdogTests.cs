@@ -70,8 +70,15 @@ namespace SusiMonitor.Tests
             {
                 WatchdogPage page = ShowWatchdogPage(form);
                 Button start = FormTestHelper.Find<Button>(page, "button_WDTStart");
+                FormTestHelper.Find<CheckBox>(page, "checkBox_AutoRefresh").Checked = true;
+                FormTestHelper.Find<TextBox>(page, "textBox_AutoRefresh").Text = "100";
                 FormTestHelper.Find<TextBox>(page, "textBox_WDTTimeOut").Text = "0";
-                Assert.Equal(new[] { "Watchdog set config failed" }, FormTestHelper.CollectMessages(() => start.PerformClick()));
+                // A refused start leaves no auto refresh running.
+                Assert.Equal(new[] { "Watchdog set config failed" }, FormTestHelper.CollectMessages(() =>
+                {
+                    start.PerformClick();
+                    FormTestHelper.Pump(500);
+                }));
                 Assert.True(start.Enabled);
             }
         }
