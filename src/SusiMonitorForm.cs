@@ -122,6 +122,10 @@ namespace SusiMonitor
             {
                 Program.WaveCtrl.CloseFile(); 
             }
+
+            // Mono's NotifyIcon does not join its container, so the form's Dispose misses it; left
+            // to its finalizer with a system tray present, it keeps the program from ending.
+            notifyIcon.Dispose();
             
             
         }

@@ -34,11 +34,13 @@ namespace SusiMonitor.Tests
             SusiMonitorForm form = FormTestHelper.NewForm();
             form.Show();
             FormTestHelper.Pump(100);
-            ToolStripMenuItem close = (ToolStripMenuItem)typeof(SusiMonitorForm).GetField("toolStripMenuItem_Close",
-                System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
-            close.PerformClick();
+            System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            bool bIconDisposed = false;
+            ((NotifyIcon)typeof(SusiMonitorForm).GetField("notifyIcon", flags).GetValue(form)).Disposed += delegate { bIconDisposed = true; };
+            ((ToolStripMenuItem)typeof(SusiMonitorForm).GetField("toolStripMenuItem_Close", flags).GetValue(form)).PerformClick();
             FormTestHelper.Pump(100);
             Assert.True(form.IsDisposed);
+            Assert.True(bIconDisposed);
         }
 
         [Fact]
