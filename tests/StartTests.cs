@@ -21,6 +21,12 @@ namespace SusiMonitor.Tests
                 Assert.Equal(new[] { "System", "Hardware Monitor", "Watchdog", "Setting", "Alarm", "About" },
                     tabControl.TabPages.Cast<TabPage>().Select(page => page.Text));
                 Assert.Equal(0, tabControl.SelectedIndex);
+
+                // Shown where the constructor centred it.
+                System.Drawing.Point location = form.Location;
+                form.Show();
+                FormTestHelper.Pump(200);
+                Assert.Equal(location, form.Location);
             }
             using (RegistryKey key = Registry.LocalMachine.OpenSubKey(SusiMonitorReg.KEY_SUSIMONITOR))
             {
