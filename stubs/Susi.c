@@ -57,6 +57,7 @@ int SusiDllUnInit(void)
     return 1;
 }
 
+/* Answers before Init too: the program asks it to learn whether the library loads. */
 int SusiDllGetLastError(void)
 {
     return g_nLastError;
