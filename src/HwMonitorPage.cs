@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace SusiMonitor
@@ -10,12 +9,9 @@ namespace SusiMonitor
     /// </summary>
     public partial class HwMonitorPage : UserControl
     {
-        List<SusiMonitorConfig.MonitorItem> m_lItems;
-
         public HwMonitorPage()
         {
             InitializeComponent();
-            m_lItems = new List<SusiMonitorConfig.MonitorItem>();
 
             HwMonitorInitialize();
             timer_HwMonitor.Enabled = true;
@@ -45,8 +41,9 @@ namespace SusiMonitor
                     : (cate == SusiMonitorConfig.MonitorCategory.TEMPERATURE) ? nTempSupport : nFanSupport;
                 if ((nSupport & SusiMonitorConfig.GetConfigValue(itemType)) != 0)
                 {
-                    m_lItems.Add(itemType);
-                    listView_HwMonitor.Items.Add(new ListViewItem(new string[] { SusiMonitorConfig.GetName(itemType), "" }));
+                    ListViewItem item = new ListViewItem(new string[] { SusiMonitorConfig.GetName(itemType), "" });
+                    item.Tag = itemType;
+                    listView_HwMonitor.Items.Add(item);
                 }
             }
             UpdateValues();
@@ -73,9 +70,9 @@ namespace SusiMonitor
 
         private void UpdateValues()
         {
-            for (int i = 0; i < m_lItems.Count; i++)
+            foreach (ListViewItem item in listView_HwMonitor.Items)
             {
-                listView_HwMonitor.Items[i].SubItems[1].Text = GetValueText(m_lItems[i]);
+                item.SubItems[1].Text = GetValueText((SusiMonitorConfig.MonitorItem)item.Tag);
             }
         }
 

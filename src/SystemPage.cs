@@ -20,12 +20,13 @@ namespace SusiMonitor
             DriveInfo drive = new DriveInfo(Path.GetPathRoot(Application.StartupPath));
             ulong nTotal = (ulong)drive.TotalSize;
             ulong nFree = (ulong)drive.TotalFreeSpace;
+            ulong nUsed = nTotal - nFree;
             label_DriveValue.Text = drive.Name;
             label_TotalValue.Text = ToGBText(nTotal);
-            label_UsedValue.Text = ToGBText(nTotal - nFree);
+            label_UsedValue.Text = ToGBText(nUsed);
             label_FreeValue.Text = ToGBText(nFree);
 
-            pieChartCtrl_Disk.AddValue(label_UsedColor.BackColor, nTotal - nFree);
+            pieChartCtrl_Disk.AddValue(label_UsedColor.BackColor, nUsed);
             pieChartCtrl_Disk.AddValue(label_FreeColor.BackColor, nFree);
         }
 

@@ -1,6 +1,6 @@
 /*
- * Stand-in for the Windows kernel32 calls the program makes, built as libkernel32.so so that
- * Mono loads it for "kernel32.dll".
+ * Stand-in for the Windows kernel32 calls the program makes, built as libkernel32.so. Mono's
+ * own config sends "kernel32.dll" calls to the running process, so the Makefile preloads it.
  */
 #include <limits.h>
 #include <stdint.h>
