@@ -1,4 +1,6 @@
+using System;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -62,5 +64,53 @@ namespace SusiMonitor.Tests
                 Assert.True(diagnostic.IsDisposed);
             }
         }
+
+        [Fact]
+        public void DiagnosticWindowInsideAWindowManagersFrameEndsTheProgram()
+        {
+            IntPtr pDisplay = XOpenDisplay(null);
+            try
+            {
+                // What a window manager does: a frame window of its own holds the program's window,
+                // which it marks with WM_STATE.
+                ulong frame = XCreateSimpleWindow(pDisplay, XDefaultRootWindow(pDisplay), 0, 0, 100, 100, 0, 0, 0);
+                ulong client = XCreateSimpleWindow(pDisplay, frame, 0, 0, 100, 100, 0, 0, 0);
+                ulong control = XCreateSimpleWindow(pDisplay, client, 0, 0, 10, 10, 0, 0, 0);
+                ulong wmState = XInternAtom(pDisplay, "WM_STATE", false);
+                XChangeProperty(pDisplay, client, wmState, wmState, 32, 0, new long[] { 1, 0 }, 2);
+
+                // A control inside another program's window does not count.
+                XStoreName(pDisplay, client, "Other");
+                XStoreName(pDisplay, control, "Diagnostic V1.6");
+                XSync(pDisplay, false);
+                FormTestHelper.NewForm().Dispose();
+
+                XStoreName(pDisplay, client, "Diagnostic V1.6");
+                XSync(pDisplay, false);
+                Assert.Contains("Process exist, closing after press ok", FormTestHelper.CollectMessages(() => new SusiMonitorForm()));
+            }
+            finally
+            {
+                // Also destroys the windows made here.
+                XCloseDisplay(pDisplay);
+            }
+        }
+
+        [DllImport("libX11.so.6")]
+        static extern IntPtr XOpenDisplay(string strDisplayName);
+        [DllImport("libX11.so.6")]
+        static extern int XCloseDisplay(IntPtr pDisplay);
+        [DllImport("libX11.so.6")]
+        static extern ulong XDefaultRootWindow(IntPtr pDisplay);
+        [DllImport("libX11.so.6")]
+        static extern ulong XCreateSimpleWindow(IntPtr pDisplay, ulong parent, int x, int y, uint nWidth, uint nHeight, uint nBorderWidth, ulong border, ulong background);
+        [DllImport("libX11.so.6")]
+        static extern int XStoreName(IntPtr pDisplay, ulong window, string strName);
+        [DllImport("libX11.so.6")]
+        static extern ulong XInternAtom(IntPtr pDisplay, string strAtomName, bool bOnlyIfExists);
+        [DllImport("libX11.so.6")]
+        static extern int XChangeProperty(IntPtr pDisplay, ulong window, ulong property, ulong type, int nFormat, int nMode, long[] data, int nElements);
+        [DllImport("libX11.so.6")]
+        static extern int XSync(IntPtr pDisplay, bool bDiscard);
     }
 }
