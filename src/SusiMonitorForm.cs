@@ -79,6 +79,8 @@ namespace SusiMonitor
                 if (iTargetProcess != 0)
                 {
                     MessageBox.Show("Process exist, closing after press ok");
+                    // FormClosed never runs on this path; see SusiMonitorForm_Closed for the tray icon.
+                    notifyIcon.Dispose();
                     Application.Exit();
                 }
 
