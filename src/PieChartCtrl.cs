@@ -136,6 +136,7 @@ namespace SusiMonitor
 
                 SolidBrush myBrush = new SolidBrush(color);
                 graphicsObject.FillPolygon(myBrush, anglePoints);
+                myBrush.Dispose();
 
                 // For a full circle, the outline would draw a spoke from the arc to the centre, so
                 // it is skipped.
@@ -143,6 +144,7 @@ namespace SusiMonitor
                 {
                     Pen drawPen = new Pen(Color.Gray);
                     graphicsObject.DrawPolygon(drawPen, anglePoints);
+                    drawPen.Dispose();
                 }
             }
             catch (Exception x2)
@@ -179,9 +181,11 @@ namespace SusiMonitor
 
             SolidBrush myBrush = new SolidBrush(color);
             graphicsObject.FillPolygon(myBrush, anglePoints);
+            myBrush.Dispose();
 
             Pen drawPen = new Pen(Color.Gray);
             graphicsObject.DrawPolygon(drawPen, anglePoints);
+            drawPen.Dispose();
         }
 
         /// <summary>

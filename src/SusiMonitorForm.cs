@@ -82,6 +82,7 @@ namespace SusiMonitor
                     // FormClosed never runs on this path; see SusiMonitorForm_Closed for the tray icon.
                     notifyIcon.Dispose();
                     Application.Exit();
+                    return;
                 }
 
 

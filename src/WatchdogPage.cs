@@ -26,6 +26,10 @@ namespace SusiMonitor
 		#region Variable
 		private int m_nTotalTime;
 		/// <summary>
+		/// The timeout passed at the last successful Start, counted again after each trigger.
+		/// </summary>
+		private int m_nTimeOutTime;
+		/// <summary>
 		/// Millisecond tick count at the last Start or refresh. It is unsigned so it matches
 		/// GetTickCount.
 		/// </summary>
@@ -180,6 +184,7 @@ namespace SusiMonitor
 				return;
 
 			timer_WDT.Enabled = false;
+			this.timer_WDT.Tick -= new System.EventHandler(this.timer_WDT_Tick);
 		}
 		#endregion
 
@@ -241,6 +246,7 @@ namespace SusiMonitor
 				    // The first countdown covers the delay plus the timeout, e.g. 0 + 10000 =
 				    // 10000 ms with the defaults.
 				    m_nTotalTime = nTimeOutTime + nDelayTime;
+				    m_nTimeOutTime = nTimeOutTime;
 				    textBox_WDTLeft.Text = m_nTotalTime.ToString();
 
 				    WDTInitializeTimer();
@@ -270,9 +276,9 @@ namespace SusiMonitor
 				}
 
 				m_nStartTickTime = Win32API.GetTickCount();
-				// After a trigger only the timeout is counted again, without the delay. It is read
-				// from the box as it reads now, not the value passed at Start.
-				m_nTotalTime = Convert.ToInt32(textBox_WDTTimeOut.Text);
+				// After a trigger only the timeout passed at Start is counted again, without the
+				// delay, whatever the box reads now.
+				m_nTotalTime = m_nTimeOutTime;
 				textBox_WDTLeft.Text = m_nTotalTime.ToString();
 			}
 		}

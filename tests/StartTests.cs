@@ -54,6 +54,10 @@ namespace SusiMonitor.Tests
         [Fact]
         public void OpenDiagnosticWindowEndsTheProgram()
         {
+            using (RegistryKey key = Registry.LocalMachine.CreateSubKey(SusiMonitorReg.KEY_SUSIMONITOR))
+            {
+                key.SetValue("SysTrayHide", 1, RegistryValueKind.DWord);
+            }
             using (Form diagnostic = new Form())
             {
                 diagnostic.Text = "Diagnostic V1.6";
@@ -62,6 +66,11 @@ namespace SusiMonitor.Tests
                 Assert.Contains("Process exist, closing after press ok", FormTestHelper.CollectMessages(() => new SusiMonitorForm()));
                 // Application.Exit has closed every form, this one too.
                 Assert.True(diagnostic.IsDisposed);
+            }
+            // The program ends there, without going on to write the registry.
+            using (RegistryKey key = Registry.LocalMachine.OpenSubKey(SusiMonitorReg.KEY_SUSIMONITOR))
+            {
+                Assert.Equal(1, key.GetValue("SysTrayHide"));
             }
         }
 

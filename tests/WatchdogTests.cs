@@ -33,6 +33,8 @@ namespace SusiMonitor.Tests
                 Assert.True(refresh.Enabled);
                 Assert.True(stop.Enabled);
 
+                // A refresh counts down the timeout given at Start, not one typed since.
+                FormTestHelper.Find<TextBox>(page, "textBox_WDTTimeOut").Text = "20000";
                 refresh.PerformClick();
                 Assert.Equal("10000", left.Text);
                 FormTestHelper.Pump(300);
