@@ -151,47 +151,47 @@ namespace SusiMonitor
                 return;
             }
             // susi voltage
-            uint pnSupport = 0;
+            uint nVoltSupport = 0;
             // Passing a null value pointer only asks for the support mask, not a reading.
-            if (!SusiAPI.SusiHWMGetVoltage(0, null, &pnSupport))
+            if (!SusiAPI.SusiHWMGetVoltage(0, null, &nVoltSupport))
             {
                 MessageBox.Show("H/W monitor get voltage failed");
                 return;
             }
             // GroupBox Voltage
-            AppendCtrlIfSupport(pnSupport, SusiMonitorConfig.MonitorItem.Volt_VCore);
-            AppendCtrlIfSupport(pnSupport, SusiMonitorConfig.MonitorItem.Volt_25V);
-            AppendCtrlIfSupport(pnSupport, SusiMonitorConfig.MonitorItem.Volt_33V);
-            AppendCtrlIfSupport(pnSupport, SusiMonitorConfig.MonitorItem.Volt_VSB);
-            AppendCtrlIfSupport(pnSupport, SusiMonitorConfig.MonitorItem.Volt_5V);
-            AppendCtrlIfSupport(pnSupport, SusiMonitorConfig.MonitorItem.Volt_12V);
-            AppendCtrlIfSupport(pnSupport, SusiMonitorConfig.MonitorItem.Volt_VBAT);
-            AppendCtrlIfSupport(pnSupport, SusiMonitorConfig.MonitorItem.Volt_VN50);
-            AppendCtrlIfSupport(pnSupport, SusiMonitorConfig.MonitorItem.Volt_VN120);
-            AppendCtrlIfSupport(pnSupport, SusiMonitorConfig.MonitorItem.Volt_VTT);
+            AppendCtrlIfSupport(nVoltSupport, SusiMonitorConfig.MonitorItem.Volt_VCore);
+            AppendCtrlIfSupport(nVoltSupport, SusiMonitorConfig.MonitorItem.Volt_25V);
+            AppendCtrlIfSupport(nVoltSupport, SusiMonitorConfig.MonitorItem.Volt_33V);
+            AppendCtrlIfSupport(nVoltSupport, SusiMonitorConfig.MonitorItem.Volt_VSB);
+            AppendCtrlIfSupport(nVoltSupport, SusiMonitorConfig.MonitorItem.Volt_5V);
+            AppendCtrlIfSupport(nVoltSupport, SusiMonitorConfig.MonitorItem.Volt_12V);
+            AppendCtrlIfSupport(nVoltSupport, SusiMonitorConfig.MonitorItem.Volt_VBAT);
+            AppendCtrlIfSupport(nVoltSupport, SusiMonitorConfig.MonitorItem.Volt_VN50);
+            AppendCtrlIfSupport(nVoltSupport, SusiMonitorConfig.MonitorItem.Volt_VN120);
+            AppendCtrlIfSupport(nVoltSupport, SusiMonitorConfig.MonitorItem.Volt_VTT);
 
             // susi temperature
-            ushort pnTempSupport = 0;
-            if (!SusiAPI.SusiHWMGetTemperature(0, null, &pnTempSupport))
+            ushort nTempSupport = 0;
+            if (!SusiAPI.SusiHWMGetTemperature(0, null, &nTempSupport))
             {
                 MessageBox.Show("SusiHWMGetTemperature failed!(Err=" + SusiAPI.SusiDllGetLastError() + ")");
                 return;
             }
             // - GroupBox Temperature
-            AppendCtrlIfSupport(pnTempSupport, SusiMonitorConfig.MonitorItem.Temperature_System);
-            AppendCtrlIfSupport(pnTempSupport, SusiMonitorConfig.MonitorItem.Temperature_CPU);
+            AppendCtrlIfSupport(nTempSupport, SusiMonitorConfig.MonitorItem.Temperature_System);
+            AppendCtrlIfSupport(nTempSupport, SusiMonitorConfig.MonitorItem.Temperature_CPU);
 
             // susi fan speed
-            ushort pnFanSupport = 0;
-            if (!SusiAPI.SusiHWMGetFanSpeed(0, null, &pnFanSupport))
+            ushort nFanSupport = 0;
+            if (!SusiAPI.SusiHWMGetFanSpeed(0, null, &nFanSupport))
             {
                 MessageBox.Show("H/W monitor get fan speed failed");
                 return;
             }
             // - GroupBox Fan
-            AppendCtrlIfSupport(pnFanSupport, SusiMonitorConfig.MonitorItem.Fan_CPU);
-            AppendCtrlIfSupport(pnFanSupport, SusiMonitorConfig.MonitorItem.Fan_System);
-            AppendCtrlIfSupport(pnFanSupport, SusiMonitorConfig.MonitorItem.Fan_Other);
+            AppendCtrlIfSupport(nFanSupport, SusiMonitorConfig.MonitorItem.Fan_CPU);
+            AppendCtrlIfSupport(nFanSupport, SusiMonitorConfig.MonitorItem.Fan_System);
+            AppendCtrlIfSupport(nFanSupport, SusiMonitorConfig.MonitorItem.Fan_Other);
 
             SusiMonitorReg RegSettings = new SusiMonitorReg(Microsoft.Win32.Registry.LocalMachine);
             // This fires checkBox_PopupIfErr_CheckStateChanged when the value changes, which
@@ -221,7 +221,7 @@ namespace SusiMonitor
                     // A zero module handle gives the path of the running executable. A return of 0
                     // means failure, and the Run value is then left unchanged.
                     uint nReturn = Win32API.GetModuleFileName(IntPtr.Zero, ExeName, ExeName.Capacity);
-                    if (nReturn == 000)
+                    if (nReturn == 0)
                     {
                         MessageBox.Show("[SettingPage.cs] checkBoxLaunchStartUp_CheckStateChanged() failed! (GetModuleFileName() return 0)");
                     }
@@ -240,7 +240,7 @@ namespace SusiMonitor
         private void checkBox_PopupIfErr_CheckStateChanged(object sender, EventArgs e)
         {
             // Stored as a DWORD of 1 or 0 under the same name SaveSetting uses.
-            uint nValue = (checkBox_PopupIfErr.Checked == true) ? (uint)1 : (uint)0;
+            uint nValue = checkBox_PopupIfErr.Checked ? (uint)1 : (uint)0;
             m_RegSettings.SetDword("PopUpError", nValue);
         }
         /// <summary>
@@ -373,9 +373,9 @@ namespace SusiMonitor
             {
                 // Fan speed comes back as an integer and is widened to float for the shared limit
                 // check.
-                ushort dwValue = 0;
-                SusiAPI.SusiHWMGetFanSpeed((ushort)m_nType, &dwValue, null);
-                return (float)dwValue;
+                ushort nValue = 0;
+                SusiAPI.SusiHWMGetFanSpeed((ushort)m_nType, &nValue, null);
+                return nValue;
             }
             override protected String GetName()
             {
@@ -398,10 +398,6 @@ namespace SusiMonitor
                 // any other.
                 SettingPanelCtrlBase panelChild = SettingPanelCtrlBase.CreateSettingPanelCtrl(cate);
 
-                SusiMonitorConfig.Config cfg = SusiMonitorConfig.GetDefaultConfig(itemType);
-                string strKeyName = SusiMonitorConfig.GetName(itemType);
-                string strTitle = SusiMonitorConfig.GetName(itemType);
-                uint nType = SusiMonitorConfig.GetConfigValue(itemType);
                 panelChild.Init(panel, ref settingPage, ref alarmPage, itemType);
                 m_lSettingPanelList.Add(panelChild);
             }
