@@ -88,8 +88,7 @@ namespace SusiMonitor
         }
         public void SaveSetting()
         {
-            SusiMonitorReg RegSetting = new SusiMonitorReg(Microsoft.Win32.Registry.LocalMachine);
-            RegSetting.SetBool("PopUpError", checkBox_PopupIfErr.Checked);
+            m_RegSettings.SetBool("PopUpError", checkBox_PopupIfErr.Checked);
 
             m_PanelListCtrl.SaveSetting();
         }
@@ -193,10 +192,9 @@ namespace SusiMonitor
             AppendCtrlIfSupport(nFanSupport, SusiMonitorConfig.MonitorItem.Fan_System);
             AppendCtrlIfSupport(nFanSupport, SusiMonitorConfig.MonitorItem.Fan_Other);
 
-            SusiMonitorReg RegSettings = new SusiMonitorReg(Microsoft.Win32.Registry.LocalMachine);
             // This fires checkBox_PopupIfErr_CheckStateChanged when the value changes, which
             // writes the same value back.
-            checkBox_PopupIfErr.Checked = RegSettings.GetBool("PopUpError");
+            checkBox_PopupIfErr.Checked = m_RegSettings.GetBool("PopUpError");
         }
 
         /// <summary>
@@ -239,9 +237,7 @@ namespace SusiMonitor
 
         private void checkBox_PopupIfErr_CheckStateChanged(object sender, EventArgs e)
         {
-            // Stored as a DWORD of 1 or 0 under the same name SaveSetting uses.
-            uint nValue = checkBox_PopupIfErr.Checked ? (uint)1 : (uint)0;
-            m_RegSettings.SetDword("PopUpError", nValue);
+            m_RegSettings.SetBool("PopUpError", checkBox_PopupIfErr.Checked);
         }
         /// <summary>
         /// One instance per shown panel. Init must run before Update, because m_SettingCtrl is only
@@ -252,7 +248,6 @@ namespace SusiMonitor
             
             protected uint m_nType;
             string m_strTitle;
-            string m_strKeyName;
             SettingPage m_settingPage;
             AlarmPage m_alarmPage;
             AlarmSettingCtrl m_SettingCtrl;
@@ -260,7 +255,6 @@ namespace SusiMonitor
             {
                 m_nType = 0;
                 m_strTitle = "";
-                m_strKeyName = "";
             }
 
             public static SettingPanelCtrlBase CreateSettingPanelCtrl(SusiMonitorConfig.MonitorCategory cate)
@@ -283,7 +277,6 @@ namespace SusiMonitor
                 // The same value serves as the support bit and as the sensor selector passed to
                 // the read calls.
                 m_nType = SusiMonitorConfig.GetConfigValue(itemType);
-                m_strKeyName = SusiMonitorConfig.GetName(itemType);
                 m_strTitle = SusiMonitorConfig.GetName(itemType);
                 m_alarmPage = alarmPage;
                 m_settingPage = settingPage;

@@ -34,16 +34,14 @@ namespace SusiMonitor
             }
         }
 
+        /// <summary>
+        /// Stored as a DWORD of 1 or 0.
+        /// </summary>
         public void SetBool(string strName, bool bValue)
-        {
-            SetDword(strName, bValue ? (uint)1 : (uint)0);
-        }
-
-        public void SetDword(string strName, uint nValue)
         {
             using (RegistryKey key = OpenKey())
             {
-                key.SetValue(strName, unchecked((int)nValue), RegistryValueKind.DWord);
+                key.SetValue(strName, bValue ? 1 : 0, RegistryValueKind.DWord);
                 key.Flush();
             }
         }
