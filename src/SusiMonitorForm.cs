@@ -16,11 +16,6 @@ namespace SusiMonitor
         private System.Drawing.Size m_PagesSize;
         private SettingPage m_Settingpage;
 
-        protected override void OnPaint(System.Windows.Forms.PaintEventArgs e)
-        {
-            base.OnPaint(e);
-        }
-		
         public SusiMonitorForm()
             : base()
 		{
@@ -70,11 +65,6 @@ namespace SusiMonitor
                 this.Top = (Screen.PrimaryScreen.Bounds.Height - this.Height) / 2;
 
                 int iTargetProcess = Win32API.FindWindow(null, "Diagnostic V1.6");
-
-                if (iTargetProcess == 0)
-                {
-                    iTargetProcess = Win32API.FindWindow(null, "Diagnostic V1.6");
-                }
 
                 if (iTargetProcess != 0)
                 {
@@ -183,7 +173,7 @@ namespace SusiMonitor
                     watchdogpage.Parent = tabWatchdog;
                     UpdatePagesSize(this.tabWatchdog.Size);
                 }
-                else if (iWDTReturn != 1)
+                else
                 {
                     //this feature is currently unavailable
                     tabControl.Controls.Remove(tabWatchdog);
