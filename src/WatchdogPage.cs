@@ -14,7 +14,7 @@ namespace SusiMonitor
 		// ------------------------------------Define------------------------------------
 		#region Define
 		private const int DEFAULT_DELAY_TIME = 0;
-		private const int DEFAULT_TIMOUT_TIME = 10000;
+		private const int DEFAULT_TIMEOUT_TIME = 10000;
 		private const int DEFAULT_AUTO_REFRESH_TIME = 3000;
 		/// <summary>
 		/// The countdown box is redrawn every 100 ms.
@@ -123,7 +123,7 @@ namespace SusiMonitor
 				m_nMax = nMax;
 				m_nStep = nStep;
 				textBox_WDTDelay.Text = DEFAULT_DELAY_TIME.ToString();
-				textBox_WDTTimeOut.Text = DEFAULT_TIMOUT_TIME.ToString();
+				textBox_WDTTimeOut.Text = DEFAULT_TIMEOUT_TIME.ToString();
 				textBox_WDTMin.Text = m_nMin.ToString();
 				textBox_WDTMax.Text = m_nMax.ToString();
 				textBox_WDTStep.Text = m_nStep.ToString();
